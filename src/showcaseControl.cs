@@ -42,9 +42,9 @@ public class showcaseControl : MonoBehaviour {
 			hideAllThenEnableOne();
 		}
 
-		if (GUI.Button(new Rect(Screen.width / 2 - 90, Screen.height - 8820, 180, 80), textureString))
+		if (GUI.Button(new Rect(Screen.width / 2 - 90, Screen.height - 120, 180, 80), textureString))
 
-			meshrenders[count].SetActiveRecursively(true);
+			meshrenders[count].renderer.material.mainTexture = secondTextures[count];
     }
 	
 	public virtual void hideAllThenEnableOne(){

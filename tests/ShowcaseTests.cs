@@ -21,4 +21,10 @@ public class ShowcaseTests {
 			Assert.EndsWith(angle, Program.Frame(line));
 	}
 
+	[Fact]
+	public void ButtonAppliesTheShownModelsSecondTexture() {
+		Program.Load(0);
+		Program.Frame("Space");
+		Assert.Contains(" Coupe blue ", Program.Frame("400 500"));
+	}
 }
