@@ -43,9 +43,8 @@ public class showcaseControl : MonoBehaviour {
 		}
 
 		if (GUI.Button(new Rect(Screen.width / 2 - 90, Screen.height - 120, 180, 80), textureString))
-
 			meshrenders[count].renderer.material.mainTexture = secondTextures[count];
-    }
+	}
 	
 	public virtual void hideAllThenEnableOne(){
 		// Hiding every model first leaves exactly one active.
